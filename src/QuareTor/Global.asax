@@ -4,7 +4,7 @@
     void Application_Start()
     {
         FilterConfig.RegisterGlobalFilters(GlobalFilters.Filters);
-        System.Web.Routing.RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}",
-            new { controller = "Home", action = "Index", id = UrlParameter.Optional });
+        System.Web.Routing.RouteTable.Routes.MapRoute("Default", "{controller}/{action}",
+            new { controller = "Home", action = "Index" });
     }
 </script>

@@ -60,5 +60,6 @@ namespace QuareTor.Controllers
 
             return View();
         }
+        protected override void Dispose(bool disposing) { db.Dispose(); base.Dispose(disposing); }
     }
 }
